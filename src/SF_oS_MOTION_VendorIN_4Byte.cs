@@ -17,7 +17,7 @@ public class SF_oS_MOTION_VendorIN_4Byte
     [__FieldAttribute((FieldType)9, (long)0, (long)0, (ulong)0, false)]
     public int FirstCall;
     [__FieldAttribute((FieldType)15, (long)500, (long)194, (ulong)0, false)]
-    public SF_oS_PROFILE_IN_4Byte SF_oS_PROFILE_IN_4Byte_1;
+    public SF_oS_PROFILE_IN_4Byte SF_oS_PROFILE_IN_4Byte_1 = new SF_oS_PROFILE_IN_4Byte();
     [__FieldAttribute((FieldType)10, (long)0, (long)0, (ulong)0, false)]
     public static bool __CONST_BOOL_0;
     [__FieldAttribute((FieldType)10, (long)0, (long)0, (ulong)0, false)]
@@ -25,13 +25,13 @@ public class SF_oS_MOTION_VendorIN_4Byte
     [__FieldAttribute((FieldType)10, (long)0, (long)0, (ulong)0, false)]
     public static byte __CONST_SAFEBYTE_0;
     [__FieldAttribute((FieldType)10, (long)1, (long)0, (ulong)0, false)]
-    public static byte __CONST_SAFEBYTE_1;
+    public static byte __CONST_SAFEBYTE_1 = 1;
     [__FieldAttribute((FieldType)10, (long)18, (long)0, (ulong)0, false)]
-    public static byte __CONST_SAFEBYTE_18;
+    public static byte __CONST_SAFEBYTE_18 = 18;
     [__FieldAttribute((FieldType)10, (long)0, (long)0, (ulong)0, false)]
     public static int __CONST_SAFEDINT_0;
     [__FieldAttribute((FieldType)10, (long)-1, (long)0, (ulong)0, false)]
-    public static short __CONST_SAFEINT_MINUS_1;
+    public static short __CONST_SAFEINT_MINUS_1 = -1;
     [__FieldAttribute((FieldType)10, (long)0, (long)0, (ulong)0, false)]
     public static ushort __CONST_WORD_0;
     
